@@ -6,6 +6,9 @@ public partial class NewBehaviourScript : MonoBehaviour {
 	public float jumpSpeed = 8.0f;
 	public float gravity = 20.0f;
 	private Vector3 moveDirection = Vector3.zero;
+	private Animator anim;
+	private bool walk;
+	public float orientation;
 
 	// Use this for initialization
 	void Start () {
@@ -22,9 +25,7 @@ public partial class NewBehaviourScript : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		// GetKeyDown is true only on the frame the key goes down, so the final else runs on every
-		// other frame and sets walk back to false.
-		if(Input.GetKeyDown(KeyCode.W)) {
+		if(Input.GetKey(KeyCode.W)) {
 			transform.Rotate(0, 0, 0);
 			orientation = 0.0f;
 			if(!walk) {
