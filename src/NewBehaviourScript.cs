@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class NewBehaviourScript : MonoBehaviour {
+public class NewBehaviourScript : MonoBehaviour {
 
 	public float speed = 6.0f;
 	public float jumpSpeed = 8.0f;
